@@ -3,9 +3,6 @@ using UnityEngine;
 public class RateUsScript : MonoBehaviour {
 	public AnimateTweenUsingPositionArray self;
 
-	public RateUsScript() {
-
-	}
 	public void OnYes() {
 		// A MainMenu must be in the scene, because FindObjectOfType returns null otherwise.
 		MainMenu menu = FindObjectOfType<MainMenu>();
